@@ -169,12 +169,12 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // Unlike most numbers in this model, id and type are always written, even when zero. A
         // zero id still costs 2 bytes (0x08 0x00), so a reader always receives an explicit value.
         var __id__value = instance.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // WriteInt32 sign-extends negative values to 64 bits. A negative value therefore takes 10
         // varint bytes plus the tag. Example: id = -1 costs 11 bytes, id = 1 costs 2.
         ProtoBuf.ProtoWriter.WriteInt32(__id__value, dest);
         var __type__value = instance.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__type__value, dest);
         var __pos__field = instance.pos;
         if (__pos__field != null)
@@ -237,7 +237,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // already holds zero.
         if (__dieType__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__dieType__value, dest);
         }
         var __coinList__items = instance.coinList;
@@ -324,7 +324,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         var __dieType__value = instance.dieType;
         if (__dieType__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__dieType__value, dest);
         }
         var __coinList__items = instance.coinList;
@@ -538,7 +538,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         var __endTime__value = instance.endTime;
         if (__endTime__value != (long)0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(__endTime__value, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -773,7 +773,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         var __clientVersion__value = instance.clientVersion;
         if (__clientVersion__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__clientVersion__value, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -809,49 +809,49 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // code is always written, even when zero, so a reader always receives an explicit code.
         // The six counters after it are left out when zero.
         var __code__value = instance.code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__code__value, dest);
         var __coinMax__value = instance.coinMax;
         // With all counters zero and code 0, the whole message is 2 bytes (0x08 0x00).
         if (__coinMax__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__coinMax__value, dest);
         }
         var __coinEarn__value = instance.coinEarn;
         if (__coinEarn__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__coinEarn__value, dest);
         }
         var __supportClientVersion__value = instance.supportClientVersion;
         if (__supportClientVersion__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__supportClientVersion__value, dest);
         }
         var __pixelMax__value = instance.pixelMax;
         if (__pixelMax__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__pixelMax__value, dest);
         }
         var __pixelEarn__value = instance.pixelEarn;
         if (__pixelEarn__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__pixelEarn__value, dest);
         }
         var __ticketMax__value = instance.ticketMax;
         if (__ticketMax__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__ticketMax__value, dest);
         }
         var __ticketEarn__value = instance.ticketEarn;
         if (__ticketEarn__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__ticketEarn__value, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -975,32 +975,32 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         if(instance.GetType() != typeof(global::proto.MatchResponse)) ThrowUnexpectedSubtype(typeof(global::proto.MatchResponse), instance.GetType());
         // code is always sent. The ten fields after it are each left out at zero or empty.
         var __code__value = instance.code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__code__value, dest);
         // serverTime and endWaitingTime are Int64 varints. A value in the 2^40 range needs 6
         // bytes, since each varint byte carries 7 bits.
         var __serverTime__value = instance.serverTime;
         if (__serverTime__value != (long)0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(__serverTime__value, dest);
         }
         var __randomStep__value = instance.randomStep;
         if (__randomStep__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__randomStep__value, dest);
         }
         var __playerIdInGame__value = instance.playerIdInGame;
         if (__playerIdInGame__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__playerIdInGame__value, dest);
         }
         var __endWaitingTime__value = instance.endWaitingTime;
         if (__endWaitingTime__value != (long)0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(__endWaitingTime__value, dest);
         }
         var __matchId__field = instance.matchId;
@@ -1014,13 +1014,13 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         var __hostId__value = instance.hostId;
         if (__hostId__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__hostId__value, dest);
         }
         var __coinMax__value = instance.coinMax;
         if (__coinMax__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__coinMax__value, dest);
         }
         var __randomList__items = instance.randomList;
@@ -1030,7 +1030,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 // Each value gets its own 0x48 tag (field 9, varint). Example: ten values below
                 // 128 take 20 bytes. A packed encoding would take 12.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(item, dest);
             }
         }
@@ -1050,7 +1050,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         if (__matchDuration__value != (int)0)
         {
             // Field 11 is a varint with header 0x58. A zero matchDuration is not sent.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__matchDuration__value, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -1115,7 +1115,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         // HasSubValue turns false once the declared block length is used up. The
                         // loop therefore stops at the end of the block, and EndSubItem can then
                         // close it at that position.
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                             __randomList__collection.Add(source.ReadInt32());
                         ProtoBuf.ProtoReader.EndSubItem(__randomList__token, source);
                     }
@@ -1178,13 +1178,13 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // below.
         if (__state__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__state__value, dest);
         }
         var __hostId__value = instance.hostId;
         if (__hostId__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__hostId__value, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -1484,13 +1484,13 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         var __pickTime__value = instance.pickTime;
         if (__pickTime__value != (long)0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(__pickTime__value, dest);
         }
         var __expiredTime__value = instance.expiredTime;
         if (__expiredTime__value != (long)0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(__expiredTime__value, dest);
         }
         // crown is field 4 here, after the two times, with header byte 0x22.
@@ -1596,7 +1596,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         var __playerIdInGame__value = instance.playerIdInGame;
         if (__playerIdInGame__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__playerIdInGame__value, dest);
         }
         var __playerName__field = instance.playerName;
@@ -1610,7 +1610,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         var __point__value = instance.point;
         if (__point__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__point__value, dest);
         }
         var __characterId__field = instance.characterId;
@@ -1624,37 +1624,37 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         var __coinWon__value = instance.coinWon;
         if (__coinWon__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__coinWon__value, dest);
         }
         var __coinEarned__value = instance.coinEarned;
         if (__coinEarned__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__coinEarned__value, dest);
         }
         var __coinLeft__value = instance.coinLeft;
         if (__coinLeft__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__coinLeft__value, dest);
         }
         var __ticketWon__value = instance.ticketWon;
         if (__ticketWon__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__ticketWon__value, dest);
         }
         var __ticketEarned__value = instance.ticketEarned;
         if (__ticketEarned__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__ticketEarned__value, dest);
         }
         var __ticketLeft__value = instance.ticketLeft;
         if (__ticketLeft__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__ticketLeft__value, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -1765,19 +1765,19 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         var __playerId__value = instance.playerId;
         if (__playerId__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__playerId__value, dest);
         }
         var __direction__value = instance.direction;
         if (__direction__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__direction__value, dest);
         }
         var __step__value = instance.step;
         if (__step__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__step__value, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -1820,7 +1820,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // and the reader leaves success as it was.
         if (__success__value)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(__success__value, dest);
         }
         // pushList follows success as field 2, one sub-item per entry, with header 0x12.
@@ -1879,7 +1879,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         var __startTime__value = instance.startTime;
         if (__startTime__value != (long)0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(__startTime__value, dest);
         }
         var __camVeloc__value = instance.camVeloc;
@@ -1907,7 +1907,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // send it.
         if (__code__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__code__value, dest);
         }
         var __gameMode__field = instance.gameMode;
@@ -1920,7 +1920,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         var __matchDuration__value = instance.matchDuration;
         if (__matchDuration__value != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__matchDuration__value, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -2132,10 +2132,10 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // not decoded here. Example: command 5, type 1 and 10 data bytes give 08 05 10 01 1A 0A
         // plus 10 bytes, 16 in all.
         var __command__value = instance.command;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__command__value, dest);
         var __type__value = instance.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__type__value, dest);
         // A null data writes no field 3, while an empty array writes 0x1A 0x00.
         var __data__field = instance.data;
