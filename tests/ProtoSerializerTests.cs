@@ -47,19 +47,30 @@ public class ProtoSerializerTests
     public static IEnumerable<object[]> MessageTypes()
         => typeof(proto.WrapMessage).Assembly.GetTypes()
             .Where(t => t.Namespace == "proto")
-            .Select(t => new object[] { t.Name });
+            .Select(t => new object[] { t });
 
     [Theory]
     [MemberData(nameof(MessageTypes))]
-    public void EveryTypeReadsBackWhatItWrote(string name)
+    public void EveryTypeReadsBackWhatItWrote(Type type)
     {
-        var type = typeof(proto.WrapMessage).Assembly.GetType("proto." + name);
         var counter = 0;
         var message = Fill(type, ref counter);
 
         var read = Model.Deserialize(new MemoryStream(Encode(message)), null, type);
 
         Assert.Equal(Dump(message), Dump(read));
+    }
+
+    [Theory]
+    [MemberData(nameof(MessageTypes))]
+    public void DefaultsAreLeftOutButForTheAlwaysWrittenFields(Type type)
+    {
+        var alwaysWritten = new Dictionary<string, string>
+        {
+            ["CrownInfo"] = "08001000", ["WrapMessage"] = "08001000", ["MatchResponse"] = "0800", ["MasterDataResponse"] = "0800",
+        };
+
+        Assert.Equal(alwaysWritten.GetValueOrDefault(type.Name, ""), HexOf(Activator.CreateInstance(type)));
         Assert.IsType(type, Model.Deserialize(new MemoryStream(), null, type));
     }
 
@@ -120,20 +131,17 @@ public class ProtoSerializerTests
     }
 
     [Fact]
-    public void SomeFieldsAreAlwaysWrittenAndTheRestLeftOutAtDefaults()
+    public void EmptyStringsAndBytesAndNegativeZero()
     {
-        Assert.Equal("08001000", HexOf(new proto.CrownInfo()));
-        Assert.Equal("0800", HexOf(new proto.MatchResponse { matchId = "" }));
-        Assert.Equal("0800", HexOf(new proto.MasterDataResponse()));
-        Assert.Equal("08001000", HexOf(new proto.WrapMessage()));
         Assert.Equal("0A00", HexOf(new proto.MatchRequest { matchId = "", characterId = "", mode = "" }));
         Assert.Equal("0A00", HexOf(new proto.StartMatchRequest { matchId = "" }));
+        Assert.Equal("0800", HexOf(new proto.MatchResponse { matchId = "" }));
         Assert.Equal("", HexOf(new proto.PlayerInfo { playerName = "", characterId = "" }));
-        Assert.Equal("", HexOf(new proto.PushResponse { success = false }));
+        Assert.Equal("", HexOf(new proto.CreateMatchRequest { characterId = "", mode = "" }));
+        Assert.Equal("", HexOf(new proto.MasterDataRequest { token = "" }));
         Assert.Equal("", HexOf(new proto.ReadyResponse { gameMode = "", camVeloc = -0f }));
-        Assert.Equal("", HexOf(new proto.ExtraTimeResponse()));
-        Assert.Equal("", HexOf(new proto.PosInfo()));
         Assert.Equal("0A00", HexOf(new proto.PosInfo { info = new byte[0] }));
+        Assert.Equal("080010001A00", HexOf(new proto.WrapMessage { data = new byte[0] }));
         Assert.Equal("0A00", HexOf(new proto.CoinInfo { pos = new proto.PosInfo() }));
     }
 
