@@ -17,9 +17,10 @@ model.Serialize(body, request);
 var envelope = new proto.WrapMessage { command = 5, type = 1, data = body.ToArray() };
 var wire = new MemoryStream();
 model.Serialize(wire, envelope);
-Console.WriteLine("envelope: " + Convert.ToHexString(wire.ToArray()));
+var bytes = wire.ToArray();
+Console.WriteLine("envelope: " + Convert.ToHexString(bytes));
 
-var gotEnvelope = (proto.WrapMessage)model.Deserialize(new MemoryStream(wire.ToArray()), null, typeof(proto.WrapMessage));
+var gotEnvelope = (proto.WrapMessage)model.Deserialize(new MemoryStream(bytes), null, typeof(proto.WrapMessage));
 var gotRequest = (proto.MatchRequest)model.Deserialize(new MemoryStream(gotEnvelope.data), null, typeof(proto.MatchRequest));
 Console.WriteLine($"command: {gotEnvelope.command}");
 Console.WriteLine($"type: {gotEnvelope.type}");
