@@ -21,7 +21,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // AppendExtensionData writes out fields that an earlier read could not match to a case, so
         // unknown fields survive a read followed by a write. Every Write calls it last, after the
         // known fields.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// instance is null for a fresh decode. Otherwise it is an existing object that incoming fields
@@ -46,7 +46,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     // CancelMatchResponse has no cases, so every field it receives goes to
                     // extension data. A message with a single unknown field therefore still ends
                     // as a non-empty object that writes that field back.
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -79,7 +79,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // empty array still goes out as a zero-length field (0x12 0x00).
             ProtoBuf.ProtoWriter.WriteBytes(__info__field, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.CoinInfo Read(global::proto.CoinInfo instance, ProtoBuf.ProtoReader source)
     {
@@ -108,7 +108,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.CoinInfo(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -133,7 +133,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(__mode__field, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.CreateMatchRequest Read(global::proto.CreateMatchRequest instance, ProtoBuf.ProtoReader source)
     {
@@ -156,7 +156,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.CreateMatchRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -186,7 +186,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             Write(__pos__field, dest);
             ProtoBuf.ProtoWriter.EndSubItem(__pos__token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.CrownInfo Read(global::proto.CrownInfo instance, ProtoBuf.ProtoReader source)
     {
@@ -213,7 +213,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.CrownInfo(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -254,7 +254,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(__coinList__token, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.DieRequest Read(global::proto.DieRequest instance, ProtoBuf.ProtoReader source)
     {
@@ -300,7 +300,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.DieRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -363,7 +363,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             Write(__dropItem__field, dest);
             ProtoBuf.ProtoWriter.EndSubItem(__dropItem__token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.DieResponse Read(global::proto.DieResponse instance, ProtoBuf.ProtoReader source)
     {
@@ -421,7 +421,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.DieResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -449,7 +449,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             Write(__dropItem__field, dest);
             ProtoBuf.ProtoWriter.EndSubItem(__dropItem__token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.DisconnectResponse Read(global::proto.DisconnectResponse instance, ProtoBuf.ProtoReader source)
     {
@@ -474,7 +474,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.DisconnectResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -497,7 +497,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(__playerList__token, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.EndMatchResponse Read(global::proto.EndMatchResponse instance, ProtoBuf.ProtoReader source)
     {
@@ -523,7 +523,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.EndMatchResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -541,7 +541,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(__endTime__value, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.ExtraTimeResponse Read(global::proto.ExtraTimeResponse instance, ProtoBuf.ProtoReader source)
     {
@@ -557,7 +557,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.ExtraTimeResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -585,7 +585,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             Write(__newCoin__field, dest);
             ProtoBuf.ProtoWriter.EndSubItem(__newCoin__token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.GenerateCoinRequest Read(global::proto.GenerateCoinRequest instance, ProtoBuf.ProtoReader source)
     {
@@ -612,7 +612,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.GenerateCoinRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -632,7 +632,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             Write(__newCoin__field, dest);
             ProtoBuf.ProtoWriter.EndSubItem(__newCoin__token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.GenerateCoinResponse Read(global::proto.GenerateCoinResponse instance, ProtoBuf.ProtoReader source)
     {
@@ -650,7 +650,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.GenerateCoinResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -670,7 +670,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             Write(__crown__field, dest);
             ProtoBuf.ProtoWriter.EndSubItem(__crown__token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.GenerateCrownRequest Read(global::proto.GenerateCrownRequest instance, ProtoBuf.ProtoReader source)
     {
@@ -690,7 +690,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.GenerateCrownRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -710,7 +710,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             Write(__crown__field, dest);
             ProtoBuf.ProtoWriter.EndSubItem(__crown__token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.GenerateCrownResponse Read(global::proto.GenerateCrownResponse instance, ProtoBuf.ProtoReader source)
     {
@@ -728,7 +728,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.GenerateCrownResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -740,7 +740,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // LeaveRequest has no fields. A fresh instance encodes to 0 bytes, and anything written
         // comes from extension data.
         if(instance.GetType() != typeof(global::proto.LeaveRequest)) ThrowUnexpectedSubtype(typeof(global::proto.LeaveRequest), instance.GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.LeaveRequest Read(global::proto.LeaveRequest instance, ProtoBuf.ProtoReader source)
     {
@@ -751,7 +751,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 default:
                     if (instance == null) { instance = new global::proto.LeaveRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -776,7 +776,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__clientVersion__value, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.MasterDataRequest Read(global::proto.MasterDataRequest instance, ProtoBuf.ProtoReader source)
     {
@@ -796,7 +796,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.MasterDataRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -854,7 +854,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__ticketEarn__value, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.MasterDataResponse Read(global::proto.MasterDataResponse instance, ProtoBuf.ProtoReader source)
     {
@@ -901,7 +901,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.MasterDataResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -935,7 +935,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(__mode__field, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.MatchRequest Read(global::proto.MatchRequest instance, ProtoBuf.ProtoReader source)
     {
@@ -963,7 +963,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.MatchRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -1053,7 +1053,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__matchDuration__value, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.MatchResponse Read(global::proto.MatchResponse instance, ProtoBuf.ProtoReader source)
     {
@@ -1153,7 +1153,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.MatchResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -1187,7 +1187,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__hostId__value, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.MatchUpdateResponse Read(global::proto.MatchUpdateResponse instance, ProtoBuf.ProtoReader source)
     {
@@ -1214,7 +1214,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.MatchUpdateResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -1234,7 +1234,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             Write(__pos__field, dest);
             ProtoBuf.ProtoWriter.EndSubItem(__pos__token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.MoveRequest Read(global::proto.MoveRequest instance, ProtoBuf.ProtoReader source)
     {
@@ -1252,7 +1252,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.MoveRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -1275,7 +1275,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(__posList__token, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.MoveResponse Read(global::proto.MoveResponse instance, ProtoBuf.ProtoReader source)
     {
@@ -1301,7 +1301,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.MoveResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -1329,7 +1329,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             Write(__newCoin__field, dest);
             ProtoBuf.ProtoWriter.EndSubItem(__newCoin__token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.PickCoinRequest Read(global::proto.PickCoinRequest instance, ProtoBuf.ProtoReader source)
     {
@@ -1354,7 +1354,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.PickCoinRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -1389,7 +1389,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             Write(__newCoin__field, dest);
             ProtoBuf.ProtoWriter.EndSubItem(__newCoin__token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.PickCoinResponse Read(global::proto.PickCoinResponse instance, ProtoBuf.ProtoReader source)
     {
@@ -1423,7 +1423,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.PickCoinResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -1443,7 +1443,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             Write(__crown__field, dest);
             ProtoBuf.ProtoWriter.EndSubItem(__crown__token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.PickCrownRequest Read(global::proto.PickCrownRequest instance, ProtoBuf.ProtoReader source)
     {
@@ -1461,7 +1461,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.PickCrownRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -1502,7 +1502,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             Write(__crown__field, dest);
             ProtoBuf.ProtoWriter.EndSubItem(__crown__token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.PickCrownResponse Read(global::proto.PickCrownResponse instance, ProtoBuf.ProtoReader source)
     {
@@ -1535,7 +1535,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.PickCrownResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -1547,7 +1547,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // PingRequest has no fields. A fresh instance encodes to 0 bytes, so the message is
         // identified only by whatever framing carries it.
         if(instance.GetType() != typeof(global::proto.PingRequest)) ThrowUnexpectedSubtype(typeof(global::proto.PingRequest), instance.GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.PingRequest Read(global::proto.PingRequest instance, ProtoBuf.ProtoReader source)
     {
@@ -1558,7 +1558,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 default:
                     if (instance == null) { instance = new global::proto.PingRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -1570,7 +1570,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // PingResponse is empty like PingRequest. Both decode to a default instance even from zero
         // bytes.
         if(instance.GetType() != typeof(global::proto.PingResponse)) ThrowUnexpectedSubtype(typeof(global::proto.PingResponse), instance.GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.PingResponse Read(global::proto.PingResponse instance, ProtoBuf.ProtoReader source)
     {
@@ -1581,7 +1581,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 default:
                     if (instance == null) { instance = new global::proto.PingResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -1657,7 +1657,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__ticketLeft__value, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.PlayerInfo Read(global::proto.PlayerInfo instance, ProtoBuf.ProtoReader source)
     {
@@ -1714,7 +1714,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.PlayerInfo(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -1732,7 +1732,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteBytes(__info__field, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.PosInfo Read(global::proto.PosInfo instance, ProtoBuf.ProtoReader source)
     {
@@ -1750,7 +1750,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.PosInfo(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -1780,7 +1780,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__step__value, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.PushInfo Read(global::proto.PushInfo instance, ProtoBuf.ProtoReader source)
     {
@@ -1805,7 +1805,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.PushInfo(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -1835,7 +1835,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(__pushList__token, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.PushResponse Read(global::proto.PushResponse instance, ProtoBuf.ProtoReader source)
     {
@@ -1865,7 +1865,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.PushResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -1923,7 +1923,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__matchDuration__value, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.ReadyResponse Read(global::proto.ReadyResponse instance, ProtoBuf.ProtoReader source)
     {
@@ -1971,7 +1971,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.ReadyResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -1991,7 +1991,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             Write(__pos__field, dest);
             ProtoBuf.ProtoWriter.EndSubItem(__pos__token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.RespawnRequest Read(global::proto.RespawnRequest instance, ProtoBuf.ProtoReader source)
     {
@@ -2009,7 +2009,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.RespawnRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -2028,7 +2028,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             Write(__pos__field, dest);
             ProtoBuf.ProtoWriter.EndSubItem(__pos__token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.RespawnResponse Read(global::proto.RespawnResponse instance, ProtoBuf.ProtoReader source)
     {
@@ -2046,7 +2046,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.RespawnResponse(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -2066,7 +2066,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             Write(__pos__field, dest);
             ProtoBuf.ProtoWriter.EndSubItem(__pos__token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.SetPosRequest Read(global::proto.SetPosRequest instance, ProtoBuf.ProtoReader source)
     {
@@ -2084,7 +2084,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.SetPosRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -2101,7 +2101,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(__matchId__field, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.StartMatchRequest Read(global::proto.StartMatchRequest instance, ProtoBuf.ProtoReader source)
     {
@@ -2118,7 +2118,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.StartMatchRequest(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -2144,7 +2144,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteBytes(__data__field, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::proto.WrapMessage Read(global::proto.WrapMessage instance, ProtoBuf.ProtoReader source)
     {
@@ -2172,7 +2172,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (instance == null) { instance = new global::proto.WrapMessage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
