@@ -235,7 +235,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // A zero dieType is left out. On reading, zero and absent look the same, and the member
         // keeps whatever value it held before. A zero is therefore restored only when the member
         // already holds zero.
-        if (__dieType__value != (int)0)
+        if (__dieType__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__dieType__value, dest);
@@ -322,7 +322,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.EndSubItem(__pos__token, dest);
         }
         var __dieType__value = instance.dieType;
-        if (__dieType__value != (int)0)
+        if (__dieType__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__dieType__value, dest);
@@ -536,7 +536,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // endTime is sent as a signed varint and skipped when zero. Example: 1,000,000 takes 3
         // value bytes, because it is below 2^21. Any negative value takes 10.
         var __endTime__value = instance.endTime;
-        if (__endTime__value != (long)0L)
+        if (__endTime__value != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(__endTime__value, dest);
@@ -771,7 +771,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         // A zero clientVersion is not sent. The receiver sees absent and zero alike.
         var __clientVersion__value = instance.clientVersion;
-        if (__clientVersion__value != (int)0)
+        if (__clientVersion__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__clientVersion__value, dest);
@@ -813,43 +813,43 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(__code__value, dest);
         var __coinMax__value = instance.coinMax;
         // With all counters zero and code 0, the whole message is 2 bytes (0x08 0x00).
-        if (__coinMax__value != (int)0)
+        if (__coinMax__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__coinMax__value, dest);
         }
         var __coinEarn__value = instance.coinEarn;
-        if (__coinEarn__value != (int)0)
+        if (__coinEarn__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__coinEarn__value, dest);
         }
         var __supportClientVersion__value = instance.supportClientVersion;
-        if (__supportClientVersion__value != (int)0)
+        if (__supportClientVersion__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__supportClientVersion__value, dest);
         }
         var __pixelMax__value = instance.pixelMax;
-        if (__pixelMax__value != (int)0)
+        if (__pixelMax__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__pixelMax__value, dest);
         }
         var __pixelEarn__value = instance.pixelEarn;
-        if (__pixelEarn__value != (int)0)
+        if (__pixelEarn__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__pixelEarn__value, dest);
         }
         var __ticketMax__value = instance.ticketMax;
-        if (__ticketMax__value != (int)0)
+        if (__ticketMax__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__ticketMax__value, dest);
         }
         var __ticketEarn__value = instance.ticketEarn;
-        if (__ticketEarn__value != (int)0)
+        if (__ticketEarn__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__ticketEarn__value, dest);
@@ -980,25 +980,25 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // serverTime and endWaitingTime are Int64 varints. A value in the 2^40 range needs 6
         // bytes, since each varint byte carries 7 bits.
         var __serverTime__value = instance.serverTime;
-        if (__serverTime__value != (long)0L)
+        if (__serverTime__value != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(__serverTime__value, dest);
         }
         var __randomStep__value = instance.randomStep;
-        if (__randomStep__value != (int)0)
+        if (__randomStep__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__randomStep__value, dest);
         }
         var __playerIdInGame__value = instance.playerIdInGame;
-        if (__playerIdInGame__value != (int)0)
+        if (__playerIdInGame__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__playerIdInGame__value, dest);
         }
         var __endWaitingTime__value = instance.endWaitingTime;
-        if (__endWaitingTime__value != (long)0L)
+        if (__endWaitingTime__value != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(__endWaitingTime__value, dest);
@@ -1012,13 +1012,13 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(__matchId__field, dest);
         }
         var __hostId__value = instance.hostId;
-        if (__hostId__value != (int)0)
+        if (__hostId__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__hostId__value, dest);
         }
         var __coinMax__value = instance.coinMax;
-        if (__coinMax__value != (int)0)
+        if (__coinMax__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__coinMax__value, dest);
@@ -1047,7 +1047,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         var __matchDuration__value = instance.matchDuration;
-        if (__matchDuration__value != (int)0)
+        if (__matchDuration__value != 0)
         {
             // Field 11 is a varint with header 0x58. A zero matchDuration is not sent.
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
@@ -1176,13 +1176,13 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         var __state__value = instance.state;
         // A zero state is not sent and cannot be told apart from absent. The same holds for hostId
         // below.
-        if (__state__value != (int)0)
+        if (__state__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__state__value, dest);
         }
         var __hostId__value = instance.hostId;
-        if (__hostId__value != (int)0)
+        if (__hostId__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__hostId__value, dest);
@@ -1482,13 +1482,13 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // pickTime and expiredTime are Int64 varints, each skipped at zero. The reader cannot tell
         // a zero time from a missing one.
         var __pickTime__value = instance.pickTime;
-        if (__pickTime__value != (long)0L)
+        if (__pickTime__value != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(__pickTime__value, dest);
         }
         var __expiredTime__value = instance.expiredTime;
-        if (__expiredTime__value != (long)0L)
+        if (__expiredTime__value != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(__expiredTime__value, dest);
@@ -1594,7 +1594,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // All ten fields are left out at zero or empty, so a default PlayerInfo encodes to 0
         // bytes. Example: with only point = 5, it is 2 bytes (0x18 0x05).
         var __playerIdInGame__value = instance.playerIdInGame;
-        if (__playerIdInGame__value != (int)0)
+        if (__playerIdInGame__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__playerIdInGame__value, dest);
@@ -1608,7 +1608,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(__playerName__field, dest);
         }
         var __point__value = instance.point;
-        if (__point__value != (int)0)
+        if (__point__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__point__value, dest);
@@ -1622,37 +1622,37 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // The coin and ticket counters use fields 5 to 10 in pairs of won, earned and left.
         // Negative values take 10 bytes each.
         var __coinWon__value = instance.coinWon;
-        if (__coinWon__value != (int)0)
+        if (__coinWon__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__coinWon__value, dest);
         }
         var __coinEarned__value = instance.coinEarned;
-        if (__coinEarned__value != (int)0)
+        if (__coinEarned__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__coinEarned__value, dest);
         }
         var __coinLeft__value = instance.coinLeft;
-        if (__coinLeft__value != (int)0)
+        if (__coinLeft__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__coinLeft__value, dest);
         }
         var __ticketWon__value = instance.ticketWon;
-        if (__ticketWon__value != (int)0)
+        if (__ticketWon__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__ticketWon__value, dest);
         }
         var __ticketEarned__value = instance.ticketEarned;
-        if (__ticketEarned__value != (int)0)
+        if (__ticketEarned__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__ticketEarned__value, dest);
         }
         var __ticketLeft__value = instance.ticketLeft;
-        if (__ticketLeft__value != (int)0)
+        if (__ticketLeft__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__ticketLeft__value, dest);
@@ -1763,19 +1763,19 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // playerId, direction and step are each skipped at zero. A push with all three zero
         // encodes to 0 bytes.
         var __playerId__value = instance.playerId;
-        if (__playerId__value != (int)0)
+        if (__playerId__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__playerId__value, dest);
         }
         var __direction__value = instance.direction;
-        if (__direction__value != (int)0)
+        if (__direction__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__direction__value, dest);
         }
         var __step__value = instance.step;
-        if (__step__value != (int)0)
+        if (__step__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__step__value, dest);
@@ -1877,7 +1877,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         if(instance.GetType() != typeof(global::proto.ReadyResponse)) ThrowUnexpectedSubtype(typeof(global::proto.ReadyResponse), instance.GetType());
         // startTime is skipped at zero, just like the other Int64 times.
         var __startTime__value = instance.startTime;
-        if (__startTime__value != (long)0L)
+        if (__startTime__value != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(__startTime__value, dest);
@@ -1886,7 +1886,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // The test is exact float equality. Negative zero equals 0F, so it is also left out. NaN
         // never equals 0F, so NaN is always written. A written value costs 5 bytes: tag 0x15
         // (field 2, wire type 5), then 4 little-endian bytes.
-        if (__camVeloc__value != (float)0F)
+        if (__camVeloc__value != 0F)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
             ProtoBuf.ProtoWriter.WriteSingle(__camVeloc__value, dest);
@@ -1905,7 +1905,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         var __code__value = instance.code;
         // Here code is skipped at zero, unlike MatchResponse and MasterDataResponse, which always
         // send it.
-        if (__code__value != (int)0)
+        if (__code__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__code__value, dest);
@@ -1918,7 +1918,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(__gameMode__field, dest);
         }
         var __matchDuration__value = instance.matchDuration;
-        if (__matchDuration__value != (int)0)
+        if (__matchDuration__value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__matchDuration__value, dest);
