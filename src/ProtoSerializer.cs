@@ -168,14 +168,12 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         if(instance.GetType() != typeof(global::proto.CrownInfo)) ThrowUnexpectedSubtype(typeof(global::proto.CrownInfo), instance.GetType());
         // Unlike most numbers in this model, id and type are always written, even when zero. A
         // zero id still costs 2 bytes (0x08 0x00), so a reader always receives an explicit value.
-        var __id__value = instance.id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // WriteInt32 sign-extends negative values to 64 bits. A negative value therefore takes 10
         // varint bytes plus the tag. Example: id = -1 costs 11 bytes, id = 1 costs 2.
-        ProtoBuf.ProtoWriter.WriteInt32(__id__value, dest);
-        var __type__value = instance.type;
+        ProtoBuf.ProtoWriter.WriteInt32(instance.id, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(__type__value, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(instance.type, dest);
         var __pos__field = instance.pos;
         if (__pos__field != null)
         {
@@ -808,9 +806,8 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         if(instance.GetType() != typeof(global::proto.MasterDataResponse)) ThrowUnexpectedSubtype(typeof(global::proto.MasterDataResponse), instance.GetType());
         // code is always written, even when zero, so a reader always receives an explicit code.
         // The six counters after it are left out when zero.
-        var __code__value = instance.code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(__code__value, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(instance.code, dest);
         var __coinMax__value = instance.coinMax;
         // With all counters zero and code 0, the whole message is 2 bytes (0x08 0x00).
         if (__coinMax__value != 0)
@@ -974,9 +971,8 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         if(instance.GetType() != typeof(global::proto.MatchResponse)) ThrowUnexpectedSubtype(typeof(global::proto.MatchResponse), instance.GetType());
         // code is always sent. The ten fields after it are each left out at zero or empty.
-        var __code__value = instance.code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(__code__value, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(instance.code, dest);
         // serverTime and endWaitingTime are Int64 varints. A value in the 2^40 range needs 6
         // bytes, since each varint byte carries 7 bits.
         var __serverTime__value = instance.serverTime;
@@ -2131,12 +2127,10 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // command and type are always written, even when zero. data is copied as raw bytes and is
         // not decoded here. Example: command 5, type 1 and 10 data bytes give 08 05 10 01 1A 0A
         // plus 10 bytes, 16 in all.
-        var __command__value = instance.command;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(__command__value, dest);
-        var __type__value = instance.type;
+        ProtoBuf.ProtoWriter.WriteInt32(instance.command, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(__type__value, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(instance.type, dest);
         // A null data writes no field 3, while an empty array writes 0x1A 0x00.
         var __data__field = instance.data;
         if (__data__field != null)
